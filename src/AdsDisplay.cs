@@ -20,8 +20,7 @@ public class AdsDisplay : MonoBehaviour {
 	/// displays the ads.
 	/// </summary>
     void displayads() {
-        // Only LAN or Wi‑Fi passes; mobile data loads the scene without ads.
-        if (Application.internetReachability == NetworkReachability.ReachableViaLocalAreaNetwork) {			//When there is internet, Initialize advertisement
+        if (Application.internetReachability != NetworkReachability.NotReachable) {			//When there is internet, Initialize advertisement
 			// The ads object must carry a MeshRenderer and a MeshCollider, or this throws.
 			ads.GetComponent<MeshRenderer>().enabled = true;
 			ads.GetComponent<MeshCollider>().enabled = true;
